@@ -62,8 +62,4 @@ internal sealed class _SmallBasicProgram
 			TextWindow.Write("Under 10, buddy! Try again. ");
 		}
 	}
-
-	public _SmallBasicProgram()
-	{
-	}
 }
